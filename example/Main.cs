@@ -1,0 +1,3 @@
+// The game: its invite button pressed twice.
+FBInvite.AppInvite ();
+FBInvite.AppInvite ();
